@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Web.UI;
 
+[assembly: WebResource("MessageBox.MessageBoxControl.js", "text/javascript")]
+
 namespace MessageBox
 {
     /// <summary>

@@ -1,3 +1,5 @@
+[assembly: System.Web.UI.WebResource("MessageBox.ServerControl1.js", "text/javascript")]
+
 namespace MessageBox
 {
     using System.Collections.Generic;

@@ -12,6 +12,7 @@ namespace WebApplication1
         protected System.Web.UI.ScriptManager sm1;
         protected System.Web.UI.UpdatePanel y;
         protected System.Web.UI.WebControls.Button btn1;
+        protected MessageBox.MessageBoxControl MessageBoxControl1;
 
         /// <summary>
         /// Runs on every request, including the partial postback from btn1, because there is no
