@@ -2,7 +2,7 @@
 <%@ Register TagPrefix="mb" Namespace="MessageBox" Assembly="MessageBox" %>
 <form id="form1" runat="server">
     <asp:ScriptManager ID="sm1" runat="server" />
-    <asp:UpdatePanel ID="y" runat="server">
+    <asp:UpdatePanel ID="UpdatePanel1" runat="server">
         <ContentTemplate>
             <asp:Button ID="btn1" runat="server" Text="btn1" OnClick="btn1_Click" />
             <mb:MessageBoxControl ID="MessageBoxControl1" runat="server" />

@@ -10,7 +10,7 @@ namespace WebApplication1
     {
         protected System.Web.UI.HtmlControls.HtmlForm form1;
         protected System.Web.UI.ScriptManager sm1;
-        protected System.Web.UI.UpdatePanel y;
+        protected System.Web.UI.UpdatePanel UpdatePanel1;
         protected System.Web.UI.WebControls.Button btn1;
         protected MessageBox.MessageBoxControl MessageBoxControl1;
 
